@@ -1,0 +1,7 @@
+public interface IScheduleLocalNotification
+{
+    /// <summary>
+    /// Contract for scheduling a single local notification.
+    /// </summary>
+    void ScheduleLocalNotification(LocalNotification notification);
+}
