@@ -1,0 +1,6 @@
+/// <summary>
+/// A local notification to schedule.
+/// </summary>
+public class LocalNotification
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Base of every pop-up's dressing.
+/// </summary>
+public class PopUpDressing : MonoBehaviour
+{
+}

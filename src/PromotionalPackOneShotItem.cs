@@ -1,0 +1,6 @@
+/// <summary>
+/// A promotional pack that is bought once.
+/// </summary>
+public class PromotionalPackOneShotItem : GameItem
+{
+}
