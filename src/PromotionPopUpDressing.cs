@@ -38,9 +38,11 @@ public class PromotionPopUpDressing : PopUpDressing
     {
         _promoOffer = promoOffer;
         _packItem = GameManager.Instance.UIManager.GameItemsConfig.GetItem<PromotionalPackOneShotItem>(_promoOffer.item.m_itemID);
+        m_buyButton.onClick.RemoveListener(OnBuyButtonPressed);
         m_buyButton.onClick.AddListener(OnBuyButtonPressed);
         // Store prices can arrive after the pop-up is open, so the button text is updated when
         // they do.
+        GameManager.Instance.UIManager.GameItemsConfig.OnIAPProductDataReceived -= RefreshProductPriceStrings;
         GameManager.Instance.UIManager.GameItemsConfig.OnIAPProductDataReceived += RefreshProductPriceStrings;
 
         SetUI(_promoOffer);
@@ -74,6 +76,11 @@ public class PromotionPopUpDressing : PopUpDressing
         {
             m_buyButtonText.text = GameManager.Instance.UIManager.GameItemsConfig.GetIAPProductPriceString(_packItem, false);
         }
+    }
+
+    private void OnDestroy()
+    {
+        GameManager.Instance.UIManager.GameItemsConfig.OnIAPProductDataReceived -= RefreshProductPriceStrings;
     }
 
     private void OnBuyButtonPressed()

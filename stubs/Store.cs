@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 public static class Store
 {
-    // Product id to price string, filled as the store's console would be.
+    // Product id to price string.
     public static Dictionary<string, string> s_catalogue = new Dictionary<string, string>();
     public static bool s_paysForPurchases;
 

@@ -64,6 +64,8 @@ namespace UnityEngine.Events
 
         public void AddListener(UnityAction a_listener) { m_listeners += a_listener; }
 
+        public void RemoveListener(UnityAction a_listener) { m_listeners -= a_listener; }
+
         public void Invoke() { m_listeners?.Invoke(); }
     }
 }
